@@ -1,7 +1,7 @@
 using System.Reflection;
 using UnityEngine;
 
-// The engine's part for one scene; the launch signal comes at frame 3.
+// The engine's part for one scene, with the launch signal at frame 3.
 public static class Program
 {
     public static IEnumerable<(string clip, bool shown)> Frames()
@@ -23,6 +23,6 @@ public static class Program
     static void Main()
     {
         foreach (var (clip, shown) in Frames().Take(16))
-            Console.WriteLine((clip ?? "-") + (shown ? ", canvas shown" : ""));
+            Console.WriteLine((clip ?? "-") + ", canvas " + (shown ? "shown" : "hidden"));
     }
 }
