@@ -5,7 +5,7 @@ namespace UnityEngine
     {
         protected static List<Object> objects = [];
         public Object() => objects.Add(this);
-        public static Object FindObjectOfType(Type type) => objects.Find(type.IsInstanceOfType);
+        public static Object FindObjectOfType(Type type) => objects.FindLast(type.IsInstanceOfType);
     }
 
     public class GameObject : Object
@@ -23,7 +23,7 @@ namespace UnityEngine
         int frames;
         public bool isPlaying => frames > 0;
         public void Play(string name) { clip = name; frames = 3; }
-        // The frame loop calls this once a frame.
+        // The engine calls this once a frame.
         public void Step() => frames--;
     }
 }
